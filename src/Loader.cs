@@ -32,8 +32,7 @@ namespace UserStatsPlugin
             menuItem.Click -= MenuStripItem_Click;
             Root.Instance.MenuMain.Items.Remove(menuItem);
 
-            // Main.Instance is a static, read-only form. Once disposed here, the same instance is
-            // what any later access returns.
+            // Main.Instance hands out a new, unchecked window once this one is disposed.
             Main.Instance.Dispose();
         }
 

@@ -8,10 +8,13 @@ namespace UserStatsPlugin
 {
     public partial class Main : Form
     {
+        private static Main instance;
+
         /// <summary>
-        /// One window is shared by the loader and the message handler.
+        /// One window is shared by the loader and the message handler; once it is disposed, a new
+        /// one takes its place.
         /// </summary>
-        public static Main Instance { get; } = new Main();
+        public static Main Instance => instance == null || instance.IsDisposed ? instance = new Main() : instance;
 
         public UserStats UserStatsHandler { get; } = new UserStats();
 
