@@ -4,7 +4,6 @@ using System;
 using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
-using UserStatsPlugin;
 using Xunit;
 
 // The host and the stats window are shared singletons.
