@@ -16,7 +16,7 @@ namespace UserStatsPlugin.Tests
     /// </summary>
     public class LoaderTests : IDisposable
     {
-        private Loader loader = new Loader();
+        private readonly Loader loader = new Loader();
 
         public LoaderTests()
         {
