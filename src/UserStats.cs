@@ -1,7 +1,6 @@
 using Grimoire.Networking;
 using Grimoire.Tools;
 using Newtonsoft.Json.Linq;
-using UserStatsPlugin;
 
 namespace UserStatsPlugin
 {
@@ -22,49 +21,49 @@ namespace UserStatsPlugin
                 JToken sta = message.DataObject["sta"];
 
                 // $tdo = DodgeChance
-                if (sta?["$tdo"] != null)
+                if (sta["$tdo"] != null)
                 {
-                    Main.Instance.SetTextDodgeChance(sta?["$tdo"]);
+                    Main.Instance.SetTextDodgeChance(sta["$tdo"]);
                 }
                 // $tcr = CriticalChance
-                if (sta?["$tcr"] != null)
+                if (sta["$tcr"] != null)
                 {
-                    Main.Instance.SetTextCriticalChance(sta?["$tcr"]);
+                    Main.Instance.SetTextCriticalChance(sta["$tcr"]);
                 }
                 // $scm = CriticalDamage
-                if (sta?["$scm"] != null)
+                if (sta["$scm"] != null)
                 {
-                    Main.Instance.SetTextCriticalDamage(sta?["$scm"]);
+                    Main.Instance.SetTextCriticalDamage(sta["$scm"]);
                 }
                 // $cai = DamageTaken
-                if (sta?["$cai"] != null)
+                if (sta["$cai"] != null)
                 {
-                    Main.Instance.SetTextDamageTaken(sta?["$cai"]);
+                    Main.Instance.SetTextDamageTaken(sta["$cai"]);
                 }
                 // $cmc = ManaCost
-                if (sta?["$cmc"] != null)
+                if (sta["$cmc"] != null)
                 {
-                    Main.Instance.SetTextManaCost(sta?["$cmc"]);
+                    Main.Instance.SetTextManaCost(sta["$cmc"]);
                 }
                 // $thi = HitChance
-                if (sta?["$thi"] != null)
+                if (sta["$thi"] != null)
                 {
-                    Main.Instance.SetTextHitChance(sta?["$thi"]);
+                    Main.Instance.SetTextHitChance(sta["$thi"]);
                 }
                 // $tha = Haste
-                if (sta?["$tha"] != null)
+                if (sta["$tha"] != null)
                 {
-                    Main.Instance.SetTextHaste(sta?["$tha"]);
+                    Main.Instance.SetTextHaste(sta["$tha"]);
                 }
                 // $ap = AttackPower
-                if (sta?["$ap"] != null)
+                if (sta["$ap"] != null)
                 {
-                    Main.Instance.SetTextAttackPower(sta?["$ap"]);
+                    Main.Instance.SetTextAttackPower(sta["$ap"]);
                 }
                 // $sp = SpellPower
-                if (sta?["$sp"] != null)
+                if (sta["$sp"] != null)
                 {
-                    Main.Instance.SetTextSpellPower(sta?["$sp"]);
+                    Main.Instance.SetTextSpellPower(sta["$sp"]);
                 }
             }
         }
