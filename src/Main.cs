@@ -106,12 +106,12 @@ namespace UserStatsPlugin
             // Convert.ToInt32 rounds a fractional value to the nearest even integer, so 12.5 shows
             // as 12. A non-numeric value throws.
             int value = Convert.ToInt32(obj);
-            AttackPower.Text = value + "" ?? "";
+            AttackPower.Text = value.ToString();
         }
         public void SetTextSpellPower(object obj)
         {
             int value = Convert.ToInt32(obj);
-            SpellPower.Text = value + "" ?? "";
+            SpellPower.Text = value.ToString();
         }
     }
 }
