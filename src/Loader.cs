@@ -1,5 +1,4 @@
 using Grimoire.Networking;
-using Grimoire.Tools;
 using Grimoire.Tools.Plugins;
 using Grimoire.UI;
 using System;

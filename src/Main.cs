@@ -1,6 +1,4 @@
 using Grimoire.Networking;
-using Grimoire.Tools;
-using Newtonsoft.Json.Linq;
 using System;
 using System.Windows.Forms;
 
